@@ -5,6 +5,8 @@ using System.Web.UI.HtmlControls;
 using System.ComponentModel;
 using AjaxControlToolkit;
 
+[assembly: WebResource("ImageTagExtender.ImageTagExtenderBehavior.js", "text/javascript")]
+
 namespace ImageTagExtender
 {
     [TargetControlType(typeof(Image))]
